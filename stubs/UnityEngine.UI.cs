@@ -1,0 +1,3 @@
+// Stand-in for Unity's UI.
+namespace UnityEngine.UI;
+public class Text { public string text; }
