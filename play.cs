@@ -1,6 +1,6 @@
 #:include */*.cs
 #:property ImplicitUsings=false
-// Unity's part: builds the scene and plays it, a click a frame.
+// Unity's part: builds the scene and plays it.
 using UnityEngine;
 var gamemang = new Gamemang { target = new Target(), Win = new GameObject { activeSelf = false }, Score = new UnityEngine.UI.Text(), parts = { new AudioSource() } };
 GameObject.scene.Add(gamemang);

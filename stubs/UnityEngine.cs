@@ -1,4 +1,4 @@
-// Stand-in for Unity, with a frame loop.
+// Stand-in for Unity.
 using System.Collections.Generic;
 using System.Linq;
 namespace UnityEngine;
