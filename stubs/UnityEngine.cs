@@ -1,6 +1,7 @@
 // Stand-in for Unity.
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 namespace UnityEngine;
 public record struct Vector3(float x, float y, float z);
 public struct Quaternion { public static Quaternion identity; }
@@ -24,7 +25,7 @@ public class MonoBehaviour : GameObject
     string invoked; float? next; float rate; int frames;
     public void InvokeRepeating(string method, float delay, float repeatRate) => (invoked, next, rate) = (method, time + delay, repeatRate);
     public void CancelInvoke(string method) => next = null;
-    void Send(string method) => GetType().GetMethod(method, (System.Reflection.BindingFlags)36)?.Invoke(this, null);
+    void Send(string method) => GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic)?.Invoke(this, null);
     public static void Step(float seconds, bool click, GameObject hit)
     {
         var scripts = scene.OfType<MonoBehaviour>().ToList();
